@@ -12,7 +12,7 @@ namespace Opc.Ua.vmsplant
     /// <summary>
     /// MessageLibraryMessageStruct
     /// </summary>
-    [DataContract(Namespace = Namespaces.VmsPlant)]
+    [DataContract(Namespace = Namespaces.vmsplant)]
     [GeneratedCodeAttribute("Opc.Ua.ModelCompiler", "1.0.0.0")]
     public class VmsLibraryMessageStruct : IEncodeable, System.ICloneable, IJsonEncodeable
     {
@@ -112,7 +112,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace(Namespaces.VmsPlant);
+            encoder.PushNamespace(Namespaces.vmsplant);
             encoder.WriteString("Name", Name);
             encoder.WriteGuid("LibraryIdentifier", LibraryIdentifier);
             encoder.WriteByteString("Base64", Base64);
@@ -125,7 +125,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace(Namespaces.VmsPlant);
+            decoder.PushNamespace(Namespaces.vmsplant);
             Name = decoder.ReadString("Name");
             LibraryIdentifier = decoder.ReadGuid("LibraryIdentifier");
             Base64 = decoder.ReadByteString("Base64");
@@ -193,7 +193,7 @@ namespace Opc.Ua.vmsplant
     /// <summary>
     /// A collection of VmsLibraryMessageStruct objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfVmsLibraryMessageStruct", Namespace = Namespaces.VmsPlant, ItemName = "VmsLibraryMessageStruct")]
+    [CollectionDataContract(Name = "ListOfVmsLibraryMessageStruct", Namespace = Namespaces.vmsplant, ItemName = "VmsLibraryMessageStruct")]
     [GeneratedCodeAttribute("Opc.Ua.ModelCompiler", "1.0.0.0")]
     public class VmsLibraryMessageStructCollection : List<VmsLibraryMessageStruct>, ICloneable
     {
@@ -269,7 +269,7 @@ namespace Opc.Ua.vmsplant
     #region VmsMessageLibraryStruct Class
     #if (!OPCUA_EXCLUDE_VmsMessageLibraryStruct)
     /// <remarks />
-    [DataContract(Namespace = Namespaces.VmsPlant)]
+    [DataContract(Namespace = Namespaces.vmsplant)]
     [GeneratedCodeAttribute("Opc.Ua.ModelCompiler", "1.0.0.0")]
     public class VmsMessageLibraryStruct : IEncodeable, System.ICloneable, IJsonEncodeable
     {
@@ -337,7 +337,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace(Namespaces.VmsPlant);
+            encoder.PushNamespace(Namespaces.vmsplant);
             encoder.WriteEncodeableArray("Messages", Messages.ToArray(), typeof(VmsLibraryMessageStruct));
             encoder.PopNamespace();
         }
@@ -346,7 +346,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace(Namespaces.VmsPlant);
+            decoder.PushNamespace(Namespaces.vmsplant);
             Messages = (VmsLibraryMessageStructCollection)(VmsLibraryMessageStruct[])decoder.ReadEncodeableArray("Messages", typeof(VmsLibraryMessageStruct), null);
             decoder.PopNamespace();
         }
@@ -398,7 +398,7 @@ namespace Opc.Ua.vmsplant
     /// <summary>
     /// A collection of VmsMessageLibraryStruct objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfVmsMessageLibraryStruct", Namespace = Namespaces.VmsPlant, ItemName = "VmsMessageLibraryStruct")]
+    [CollectionDataContract(Name = "ListOfVmsMessageLibraryStruct", Namespace = Namespaces.vmsplant, ItemName = "VmsMessageLibraryStruct")]
     [GeneratedCodeAttribute("Opc.Ua.ModelCompiler", "1.0.0.0")]
     public class VmsMessageLibraryStructCollection : List<VmsMessageLibraryStruct>, ICloneable
     {
@@ -474,7 +474,7 @@ namespace Opc.Ua.vmsplant
     #region VmsStatusStruct Class
     #if (!OPCUA_EXCLUDE_VmsStatusStruct)
     /// <remarks />
-    [DataContract(Namespace = Namespaces.VmsPlant)]
+    [DataContract(Namespace = Namespaces.vmsplant)]
     [GeneratedCodeAttribute("Opc.Ua.ModelCompiler", "1.0.0.0")]
     public class VmsStatusStruct : IEncodeable, System.ICloneable, IJsonEncodeable
     {
@@ -661,7 +661,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace(Namespaces.VmsPlant);
+            encoder.PushNamespace(Namespaces.vmsplant);
             encoder.WriteEnumerated("Status", Status);
             encoder.WriteDateTime("StatusTime", StatusTime);
             encoder.WriteBoolean("DoorOpen", DoorOpen);
@@ -686,7 +686,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace(Namespaces.VmsPlant);
+            decoder.PushNamespace(Namespaces.vmsplant);
             Status = (VmsDiagnosticStatus)decoder.ReadEnumerated("Status", typeof(VmsDiagnosticStatus));
             StatusTime = decoder.ReadDateTime("StatusTime");
             DoorOpen = decoder.ReadBoolean("DoorOpen");
@@ -802,7 +802,7 @@ namespace Opc.Ua.vmsplant
     /// <summary>
     /// A collection of VmsStatusStruct objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfVmsStatusStruct", Namespace = Namespaces.VmsPlant, ItemName = "VmsStatusStruct")]
+    [CollectionDataContract(Name = "ListOfVmsStatusStruct", Namespace = Namespaces.vmsplant, ItemName = "VmsStatusStruct")]
     [GeneratedCodeAttribute("Opc.Ua.ModelCompiler", "1.0.0.0")]
     public class VmsStatusStructCollection : List<VmsStatusStruct>, ICloneable
     {
@@ -880,7 +880,7 @@ namespace Opc.Ua.vmsplant
     /// <summary>
     /// IP address and Port of VMS Plant
     /// </summary>
-    [DataContract(Namespace = Namespaces.VmsPlant)]
+    [DataContract(Namespace = Namespaces.vmsplant)]
     [GeneratedCodeAttribute("Opc.Ua.ModelCompiler", "1.0.0.0")]
     public class VmsUriStruct : IEncodeable, System.ICloneable, IJsonEncodeable
     {
@@ -947,7 +947,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace(Namespaces.VmsPlant);
+            encoder.PushNamespace(Namespaces.vmsplant);
             encoder.WriteString("IP", IP);
             encoder.WriteInt32("Port", Port);
             encoder.PopNamespace();
@@ -957,7 +957,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace(Namespaces.VmsPlant);
+            decoder.PushNamespace(Namespaces.vmsplant);
             IP = decoder.ReadString("IP");
             Port = decoder.ReadInt32("Port");
             decoder.PopNamespace();
@@ -1013,7 +1013,7 @@ namespace Opc.Ua.vmsplant
     /// <summary>
     /// A collection of VmsUriStruct objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfVmsUriStruct", Namespace = Namespaces.VmsPlant, ItemName = "VmsUriStruct")]
+    [CollectionDataContract(Name = "ListOfVmsUriStruct", Namespace = Namespaces.vmsplant, ItemName = "VmsUriStruct")]
     [GeneratedCodeAttribute("Opc.Ua.ModelCompiler", "1.0.0.0")]
     public class VmsUriStructCollection : List<VmsUriStruct>, ICloneable
     {

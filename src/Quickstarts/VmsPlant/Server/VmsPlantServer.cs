@@ -6,6 +6,20 @@ namespace Quickstarts.VmsPlant.Server
     /// </summary>
     public class VmsPlantServer : Opc.Ua.Server.StandardServer
     {
+        private readonly Braroro.Elvovia.TC.Omnia.OPCUAElectronicSignsServer.Config.IOPCUAElectronicSignsServerConfiguration serverConfiguration;
+        private readonly Braroro.Elvovia.Libs.Serialization.IJsonSerializer jsonSerializer;
+
+        /// <summary>
+        /// Keeps the service configuration and the JSON serializer for the node manager.
+        /// </summary>
+        public VmsPlantServer(
+            Braroro.Elvovia.TC.Omnia.OPCUAElectronicSignsServer.Config.IOPCUAElectronicSignsServerConfiguration serverConfiguration,
+            Braroro.Elvovia.Libs.Serialization.IJsonSerializer jsonSerializer)
+        {
+            this.serverConfiguration = serverConfiguration;
+            this.jsonSerializer = jsonSerializer;
+        }
+
         #region Overridden Methods
 
         /// <summary>
@@ -22,7 +36,7 @@ namespace Quickstarts.VmsPlant.Server
             var nodeManagers = new System.Collections.Generic.List<Opc.Ua.Server.INodeManager>();
 
             // create the custom node managers.
-            nodeManagers.Add(new VmsPlantNodeManager(server, configuration));
+            nodeManagers.Add(new VmsPlantNodeManager(server, configuration, this.serverConfiguration, this.jsonSerializer));
 
             // overriding create MasterNodeManager
             // create the master node manager.

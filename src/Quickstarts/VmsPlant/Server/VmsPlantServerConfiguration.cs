@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Opc.Ua;
-using Opc.Ua.Export;
 
 namespace Quickstarts.VmsPlant.Server
 {

@@ -135,7 +135,7 @@ namespace Braroro.Elvovia.TC.Omnia.OPCUAElectronicSignsServer
                 // The calls block with Wait() because ExecuteAsync is not async. Any exception
                 // from loading, checking the certificate or starting ends up in the empty catch
                 // below, so the service goes on without a server and without logging anything.
-                application.Start(new VmsPlantServer()).Wait();
+                application.Start(new VmsPlantServer(this.configuration, this.jsonSerializer)).Wait();
             }
             catch (Exception)
             {

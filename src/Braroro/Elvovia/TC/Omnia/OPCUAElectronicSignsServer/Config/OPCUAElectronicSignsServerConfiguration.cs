@@ -93,12 +93,28 @@ namespace Braroro.Elvovia.TC.Omnia.OPCUAElectronicSignsServer.Config
     }
 
     /// <summary>
-    /// The empty class only ties IOPCUAElectronicSignsServerConfiguration to the "Configuration"
-    /// section. The values are bound by the config library.
+    /// The settings of the "Configuration" section that the node manager reads.
+    /// </summary>
+    public interface IOPCUAElectronicSignsServerConfiguration
+    {
+        /// <summary>
+        /// The endpoint of the sign manager service.
+        /// </summary>
+        SignManagerEndpointSettingsModel SignManagerEndpoint { get; }
+
+        /// <summary>
+        /// The refresh period of the signs.
+        /// </summary>
+        RefreshInterval RefreshInterval { get; }
+    }
+
+    /// <summary>
+    /// Ties IOPCUAElectronicSignsServerConfiguration to the "Configuration" section. The config
+    /// library binds the section into the properties inherited from ConnectionSettings, which
+    /// has that section's shape.
     /// </summary>
     [ConfigSection("Configuration")]
-    public class OPCUAElectronicSignsServerConfiguration
-        : IOPCUAElectronicSignsServerConfiguration
+    public class OPCUAElectronicSignsServerConfiguration : ConnectionSettings, IOPCUAElectronicSignsServerConfiguration
     {
     }
 }
