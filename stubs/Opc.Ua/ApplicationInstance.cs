@@ -20,8 +20,6 @@ namespace Opc.Ua.Configuration
 
         public ApplicationConfiguration ApplicationConfiguration { get; private set; }
 
-        public StandardServer Server { get; private set; }
-
         /// <summary>The server that an application started last in this process, for in-process clients.</summary>
         public static StandardServer LastStartedServer { get; private set; }
 
@@ -55,7 +53,6 @@ namespace Opc.Ua.Configuration
             }
 
             server.Start(ApplicationConfiguration);
-            Server = server;
             LastStartedServer = server;
             return Task.CompletedTask;
         }

@@ -79,8 +79,6 @@ namespace Opc.Ua
 
         public NodeStateChangeMasks ChangeMasks { get; set; }
 
-        public IList<IReference> References => m_references;
-
         /// <summary>Initializes the node and its children, then assigns the ids and names.</summary>
         public void Create(ISystemContext context, NodeId nodeId, QualifiedName browseName, LocalizedText displayName, bool assignNodeIds)
         {

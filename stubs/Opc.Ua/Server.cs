@@ -42,8 +42,6 @@ namespace Opc.Ua.Server
 
         public ServerProperties ServerProperties { get; private set; }
 
-        public IServerInternal CurrentInstance => this;
-
         public void Start(ApplicationConfiguration configuration)
         {
             ServerProperties = LoadServerProperties();
@@ -117,12 +115,9 @@ namespace Opc.Ua.Server
     {
         public CustomNodeManager2(IServerInternal server, ApplicationConfiguration configuration, params string[] namespaceUris)
         {
-            Server = server;
             SystemContext = server.DefaultSystemContext;
             NamespaceIndexes = namespaceUris.Select(uri => server.NamespaceUris.GetIndexOrAppend(uri)).ToArray();
         }
-
-        public IServerInternal Server { get; }
 
         public object Lock { get; } = new object();
 

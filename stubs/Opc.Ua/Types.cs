@@ -20,7 +20,6 @@ namespace Opc.Ua
     public static class ValueRanks
     {
         public const int Scalar = -1;
-        public const int OneDimension = 1;
     }
 
     /// <summary>Flags telling what changed on a node.</summary>
@@ -56,8 +55,6 @@ namespace Opc.Ua
                 return (ushort)index;
             }
         }
-
-        public string GetString(uint index) => index < m_uris.Count ? m_uris[(int)index] : null;
     }
 
     /// <summary>A node id: an identifier (number, string or Guid) in a namespace index.</summary>
