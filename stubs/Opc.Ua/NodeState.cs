@@ -277,10 +277,21 @@ namespace Opc.Ua
         {
         }
 
-        /// <summary>Calls the method on its parent object; the caller sizes the output list.</summary>
+        /// <summary>
+        /// Calls the method on its parent object; the caller sizes the output list. A handler's exception
+        /// answers BadUnexpectedError, as a server answers a client's Call.
+        /// </summary>
         public ServiceResult Call(ISystemContext context, IList<object> inputArguments, IList<object> outputArguments)
         {
-            return Call(context, Parent?.NodeId, inputArguments, outputArguments);
+            try
+            {
+                return Call(context, Parent?.NodeId, inputArguments, outputArguments);
+            }
+            catch (Exception e)
+            {
+                Utils.Trace("The method {0} failed: {1}", BrowseName, e.Message);
+                return new ServiceResult(StatusCodes.BadUnexpectedError);
+            }
         }
 
         protected virtual ServiceResult Call(ISystemContext context, NodeId objectId, IList<object> inputArguments, IList<object> outputArguments)

@@ -194,6 +194,7 @@ namespace Opc.Ua
     {
         public const uint Good = 0x00000000;
         public const uint Bad = 0x80000000;
+        public const uint BadUnexpectedError = 0x80010000;
         public const uint BadCommunicationError = 0x80050000;
         public const uint BadNotImplemented = 0x80400000;
         public const uint BadInvalidArgument = 0x80AB0000;
