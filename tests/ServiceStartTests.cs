@@ -31,5 +31,18 @@ namespace OPCUAElectronicSignsServer.Tests
             server.Stop();
             await host.StopAsync();
         }
+
+        [Fact]
+        public async Task AServerThatFailsToStartStopsTheService()
+        {
+            await SignManager.StopAsync();
+            using IHost host = ServiceProgram.CreateHost(DependencyFactory.Instance, new[] { $"--Configuration:SignManagerEndpoint:Url={SignManagerUrl}" });
+            await host.StartAsync();
+
+            // The start error is not dropped: the host logs it and stops.
+            IHostApplicationLifetime lifetime = (IHostApplicationLifetime)host.Services.GetService(typeof(IHostApplicationLifetime));
+            Assert.True(await Eventually(() => lifetime.ApplicationStopping.IsCancellationRequested));
+            await host.StopAsync();
+        }
     }
 }

@@ -133,12 +133,13 @@ namespace Braroro.Elvovia.TC.Omnia.OPCUAElectronicSignsServer
                 application.CheckApplicationInstanceCertificate(false, 0).Wait();
 
                 // The calls block with Wait() because ExecuteAsync is not async. Any exception
-                // from loading, checking the certificate or starting ends up in the empty catch
-                // below, so the service goes on without a server and without logging anything.
+                // from loading, checking the certificate or starting faults the returned task,
+                // so the host logs it and stops instead of running without a server.
                 application.Start(new VmsPlantServer(this.configuration, this.jsonSerializer)).Wait();
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                return Task.FromException(e);
             }
             // This returns right after Start, so the server keeps running because
             // ApplicationInstance holds it, not because this task stays pending.
