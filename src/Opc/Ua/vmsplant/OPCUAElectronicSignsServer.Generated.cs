@@ -23,7 +23,7 @@ namespace Opc.Ua.vmsplant
         /// <summary>
         /// The identifier for the VMSType ObjectType.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType = new ExpandedNodeId(1003u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType = new ExpandedNodeId(ObjectTypes.VMSType, Namespaces.vmsplant);
     }
     #endregion
 
@@ -38,467 +38,467 @@ namespace Opc.Ua.vmsplant
         /// <summary>
         /// The identifier for the VmsType_EnumValues Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsType_EnumValues = new ExpandedNodeId(6008u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsType_EnumValues = new ExpandedNodeId(Variables.VmsType_EnumValues, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsBrightnessMode_EnumValues Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsBrightnessMode_EnumValues = new ExpandedNodeId(6086u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsBrightnessMode_EnumValues = new ExpandedNodeId(Variables.VmsBrightnessMode_EnumValues, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDiagnosticStatus_EnumValues Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDiagnosticStatus_EnumValues = new ExpandedNodeId(6023u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDiagnosticStatus_EnumValues = new ExpandedNodeId(Variables.VmsDiagnosticStatus_EnumValues, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Description Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Description = new ExpandedNodeId(6006u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Description = new ExpandedNodeId(Variables.VMSType_Description, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DisplayMessage_InputArguments Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DisplayMessage_InputArguments = new ExpandedNodeId(6005u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DisplayMessage_InputArguments = new ExpandedNodeId(Variables.VMSType_DisplayMessage_InputArguments, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DisplayedMessage_DesiredMessage Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DisplayedMessage_DesiredMessage = new ExpandedNodeId(6001u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DisplayedMessage_DesiredMessage = new ExpandedNodeId(Variables.VMSType_DisplayedMessage_DesiredMessage, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_MessageLibrary_Messages Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_MessageLibrary_Messages = new ExpandedNodeId(6021u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_MessageLibrary_Messages = new ExpandedNodeId(Variables.VMSType_MessageLibrary_Messages, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Identifier Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Identifier = new ExpandedNodeId(6022u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Identifier = new ExpandedNodeId(Variables.VMSType_Identifier, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_AttachedDeviceError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_AttachedDeviceError = new ExpandedNodeId(6093u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_AttachedDeviceError = new ExpandedNodeId(Variables.VmsStatusStructType_AttachedDeviceError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_PowerError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_PowerError = new ExpandedNodeId(6092u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_PowerError = new ExpandedNodeId(Variables.VmsStatusStructType_PowerError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_AttachedDeviceError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_AttachedDeviceError = new ExpandedNodeId(6102u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_AttachedDeviceError = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_AttachedDeviceError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Coordinates_Latitude Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Coordinates_Latitude = new ExpandedNodeId(6020u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Coordinates_Latitude = new ExpandedNodeId(Variables.VMSType_Coordinates_Latitude, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsCoordinatesStructType_Latitude Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsCoordinatesStructType_Latitude = new ExpandedNodeId(6007u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsCoordinatesStructType_Latitude = new ExpandedNodeId(Variables.VmsCoordinatesStructType_Latitude, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DisplayMessage_OutputArguments Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DisplayMessage_OutputArguments = new ExpandedNodeId(6085u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DisplayMessage_OutputArguments = new ExpandedNodeId(Variables.VMSType_DisplayMessage_OutputArguments, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_SetBrightnessAutoMode_OutputArguments Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_SetBrightnessAutoMode_OutputArguments = new ExpandedNodeId(6003u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_SetBrightnessAutoMode_OutputArguments = new ExpandedNodeId(Variables.VMSType_SetBrightnessAutoMode_OutputArguments, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_GUID Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_GUID = new ExpandedNodeId(6015u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_GUID = new ExpandedNodeId(Variables.VMSType_GUID, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Coordinates_Longitude Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Coordinates_Longitude = new ExpandedNodeId(6058u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Coordinates_Longitude = new ExpandedNodeId(Variables.VMSType_Coordinates_Longitude, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsCoordinatesStructType_Longitude Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsCoordinatesStructType_Longitude = new ExpandedNodeId(6013u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsCoordinatesStructType_Longitude = new ExpandedNodeId(Variables.VmsCoordinatesStructType_Longitude, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_HasFlasher Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_HasFlasher = new ExpandedNodeId(6061u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_HasFlasher = new ExpandedNodeId(Variables.VMSType_HasFlasher, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DisplayedMessage_CurrentBase64 Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DisplayedMessage_CurrentBase64 = new ExpandedNodeId(6053u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DisplayedMessage_CurrentBase64 = new ExpandedNodeId(Variables.VMSType_DisplayedMessage_CurrentBase64, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStructType_CurrentBase64 Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_CurrentBase64 = new ExpandedNodeId(6043u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_CurrentBase64 = new ExpandedNodeId(Variables.VmsDisplayedMessageStructType_CurrentBase64, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DisplayedMessage_Source Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DisplayedMessage_Source = new ExpandedNodeId(6055u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DisplayedMessage_Source = new ExpandedNodeId(Variables.VMSType_DisplayedMessage_Source, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStructType_Source Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_Source = new ExpandedNodeId(6044u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_Source = new ExpandedNodeId(Variables.VmsDisplayedMessageStructType_Source, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DisplayedMessage_CurrentMessageMULTI Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DisplayedMessage_CurrentMessageMULTI = new ExpandedNodeId(6054u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DisplayedMessage_CurrentMessageMULTI = new ExpandedNodeId(Variables.VMSType_DisplayedMessage_CurrentMessageMULTI, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStructType_CurrentMessageMULTI Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_CurrentMessageMULTI = new ExpandedNodeId(6051u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_CurrentMessageMULTI = new ExpandedNodeId(Variables.VmsDisplayedMessageStructType_CurrentMessageMULTI, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Dimensions_Height Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Dimensions_Height = new ExpandedNodeId(6059u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Dimensions_Height = new ExpandedNodeId(Variables.VMSType_Dimensions_Height, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDimensionStructType_Height Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDimensionStructType_Height = new ExpandedNodeId(6049u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDimensionStructType_Height = new ExpandedNodeId(Variables.VmsDimensionStructType_Height, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Dimensions_Width Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Dimensions_Width = new ExpandedNodeId(6060u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Dimensions_Width = new ExpandedNodeId(Variables.VMSType_Dimensions_Width, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDimensionStructType_Width Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDimensionStructType_Width = new ExpandedNodeId(6050u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDimensionStructType_Width = new ExpandedNodeId(Variables.VmsDimensionStructType_Width, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_SetBrightnessManLevel_InputArguments Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_SetBrightnessManLevel_InputArguments = new ExpandedNodeId(6029u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_SetBrightnessManLevel_InputArguments = new ExpandedNodeId(Variables.VMSType_SetBrightnessManLevel_InputArguments, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_SetBrightnessManLevel_OutputArguments Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_SetBrightnessManLevel_OutputArguments = new ExpandedNodeId(6030u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_SetBrightnessManLevel_OutputArguments = new ExpandedNodeId(Variables.VMSType_SetBrightnessManLevel_OutputArguments, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Type Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Type = new ExpandedNodeId(6045u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Type = new ExpandedNodeId(Variables.VMSType_Type, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Uri Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Uri = new ExpandedNodeId(6028u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Uri = new ExpandedNodeId(Variables.VMSType_Uri, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsUriStructType_IP Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsUriStructType_IP = new ExpandedNodeId(6026u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsUriStructType_IP = new ExpandedNodeId(Variables.VmsUriStructType_IP, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Uri_IP Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Uri_IP = new ExpandedNodeId(6031u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Uri_IP = new ExpandedNodeId(Variables.VMSType_Uri_IP, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsUriStructType_Port Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsUriStructType_Port = new ExpandedNodeId(6027u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsUriStructType_Port = new ExpandedNodeId(Variables.VmsUriStructType_Port, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Uri_Port Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Uri_Port = new ExpandedNodeId(6039u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Uri_Port = new ExpandedNodeId(Variables.VMSType_Uri_Port, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Brightness Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Brightness = new ExpandedNodeId(6065u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Brightness = new ExpandedNodeId(Variables.VMSType_Brightness, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsBrightnessStructType_BrightnessMode Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsBrightnessStructType_BrightnessMode = new ExpandedNodeId(6063u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsBrightnessStructType_BrightnessMode = new ExpandedNodeId(Variables.VmsBrightnessStructType_BrightnessMode, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Brightness_BrightnessMode Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Brightness_BrightnessMode = new ExpandedNodeId(6067u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Brightness_BrightnessMode = new ExpandedNodeId(Variables.VMSType_Brightness_BrightnessMode, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsBrightnessStructType_BrightnessLevel Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsBrightnessStructType_BrightnessLevel = new ExpandedNodeId(6064u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsBrightnessStructType_BrightnessLevel = new ExpandedNodeId(Variables.VmsBrightnessStructType_BrightnessLevel, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Brightness_BrightnessLevel Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Brightness_BrightnessLevel = new ExpandedNodeId(6066u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Brightness_BrightnessLevel = new ExpandedNodeId(Variables.VMSType_Brightness_BrightnessLevel, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStructType_DesiredMessage Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_DesiredMessage = new ExpandedNodeId(6089u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_DesiredMessage = new ExpandedNodeId(Variables.VmsDisplayedMessageStructType_DesiredMessage, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsBrightnessStructType_DesiredBrightness Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsBrightnessStructType_DesiredBrightness = new ExpandedNodeId(6087u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsBrightnessStructType_DesiredBrightness = new ExpandedNodeId(Variables.VmsBrightnessStructType_DesiredBrightness, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Brightness_DesiredBrightness Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Brightness_DesiredBrightness = new ExpandedNodeId(6088u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Brightness_DesiredBrightness = new ExpandedNodeId(Variables.VMSType_Brightness_DesiredBrightness, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_ClimateControlSystemError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_ClimateControlSystemError = new ExpandedNodeId(6074u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_ClimateControlSystemError = new ExpandedNodeId(Variables.VmsStatusStructType_ClimateControlSystemError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_ClimateControlSystemError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_ClimateControlSystemError = new ExpandedNodeId(6078u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_ClimateControlSystemError = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_ClimateControlSystemError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_CommunicationError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_CommunicationError = new ExpandedNodeId(6072u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_CommunicationError = new ExpandedNodeId(Variables.VmsStatusStructType_CommunicationError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_CommunicationError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_CommunicationError = new ExpandedNodeId(6079u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_CommunicationError = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_CommunicationError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_DoorOpen Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_DoorOpen = new ExpandedNodeId(6073u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_DoorOpen = new ExpandedNodeId(Variables.VmsStatusStructType_DoorOpen, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_DoorOpen Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_DoorOpen = new ExpandedNodeId(6081u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_DoorOpen = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_DoorOpen, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_CriticalTemperatureError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_CriticalTemperatureError = new ExpandedNodeId(6075u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_CriticalTemperatureError = new ExpandedNodeId(Variables.VmsStatusStructType_CriticalTemperatureError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_CriticalTemperatureError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_CriticalTemperatureError = new ExpandedNodeId(6080u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_CriticalTemperatureError = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_CriticalTemperatureError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_DrumSignRotorError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_DrumSignRotorError = new ExpandedNodeId(6076u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_DrumSignRotorError = new ExpandedNodeId(Variables.VmsStatusStructType_DrumSignRotorError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_DrumSignRotorError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_DrumSignRotorError = new ExpandedNodeId(6082u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_DrumSignRotorError = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_DrumSignRotorError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_Status Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_Status = new ExpandedNodeId(6070u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_Status = new ExpandedNodeId(Variables.VmsStatusStructType_Status, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_Status Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_Status = new ExpandedNodeId(6083u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_Status = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_Status, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_StatusTime Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_StatusTime = new ExpandedNodeId(6071u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_StatusTime = new ExpandedNodeId(Variables.VmsStatusStructType_StatusTime, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_StatusTime Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_StatusTime = new ExpandedNodeId(6084u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_StatusTime = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_StatusTime, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_ControllerError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_ControllerError = new ExpandedNodeId(6098u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_ControllerError = new ExpandedNodeId(Variables.VmsStatusStructType_ControllerError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_ControllerError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_ControllerError = new ExpandedNodeId(6107u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_ControllerError = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_ControllerError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_HumidityWarning Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_HumidityWarning = new ExpandedNodeId(6091u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_HumidityWarning = new ExpandedNodeId(Variables.VmsStatusStructType_HumidityWarning, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_HumidityWarning Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_HumidityWarning = new ExpandedNodeId(6100u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_HumidityWarning = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_HumidityWarning, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_TemperatureWarning Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_TemperatureWarning = new ExpandedNodeId(6090u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_TemperatureWarning = new ExpandedNodeId(Variables.VmsStatusStructType_TemperatureWarning, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_TemperatureWarning Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_TemperatureWarning = new ExpandedNodeId(6099u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_TemperatureWarning = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_TemperatureWarning, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DisplayedMessage_DesiredMessageMULTIString Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DisplayedMessage_DesiredMessageMULTIString = new ExpandedNodeId(6111u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DisplayedMessage_DesiredMessageMULTIString = new ExpandedNodeId(Variables.VMSType_DisplayedMessage_DesiredMessageMULTIString, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStructType_DesiredMessageMULTIString Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_DesiredMessageMULTIString = new ExpandedNodeId(6110u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_DesiredMessageMULTIString = new ExpandedNodeId(Variables.VmsDisplayedMessageStructType_DesiredMessageMULTIString, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStructType_StartTime Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_StartTime = new ExpandedNodeId(6108u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_StartTime = new ExpandedNodeId(Variables.VmsDisplayedMessageStructType_StartTime, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStructType_StopTime Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_StopTime = new ExpandedNodeId(6109u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_StopTime = new ExpandedNodeId(Variables.VmsDisplayedMessageStructType_StopTime, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_MessageError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_MessageError = new ExpandedNodeId(6097u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_MessageError = new ExpandedNodeId(Variables.VmsStatusStructType_MessageError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_MessageError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_MessageError = new ExpandedNodeId(6106u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_MessageError = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_MessageError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_PhotocellError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_PhotocellError = new ExpandedNodeId(6096u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_PhotocellError = new ExpandedNodeId(Variables.VmsStatusStructType_PhotocellError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_PhotocellError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_PhotocellError = new ExpandedNodeId(6105u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_PhotocellError = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_PhotocellError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_PixelError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_PixelError = new ExpandedNodeId(6095u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_PixelError = new ExpandedNodeId(Variables.VmsStatusStructType_PixelError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_PixelError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_PixelError = new ExpandedNodeId(6104u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_PixelError = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_PixelError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_LampError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_LampError = new ExpandedNodeId(6094u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_LampError = new ExpandedNodeId(Variables.VmsStatusStructType_LampError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_LampError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_LampError = new ExpandedNodeId(6103u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_LampError = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_LampError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType_LocalMode Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType_LocalMode = new ExpandedNodeId(6121u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType_LocalMode = new ExpandedNodeId(Variables.VmsStatusStructType_LocalMode, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_LocalMode Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_LocalMode = new ExpandedNodeId(6122u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_LocalMode = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_LocalMode, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DisplayedMessage_DesiredMessageBase64 Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DisplayedMessage_DesiredMessageBase64 = new ExpandedNodeId(6120u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DisplayedMessage_DesiredMessageBase64 = new ExpandedNodeId(Variables.VMSType_DisplayedMessage_DesiredMessageBase64, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStructType_DesiredMessageBase64 Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_DesiredMessageBase64 = new ExpandedNodeId(6119u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStructType_DesiredMessageBase64 = new ExpandedNodeId(Variables.VmsDisplayedMessageStructType_DesiredMessageBase64, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_IdentifierModule Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_IdentifierModule = new ExpandedNodeId(6118u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_IdentifierModule = new ExpandedNodeId(Variables.VMSType_IdentifierModule, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_MessageLibraryJson Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_MessageLibraryJson = new ExpandedNodeId(6112u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_MessageLibraryJson = new ExpandedNodeId(Variables.VMSType_MessageLibraryJson, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_MessageLibraryJsonArray Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_MessageLibraryJsonArray = new ExpandedNodeId(6116u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_MessageLibraryJsonArray = new ExpandedNodeId(Variables.VMSType_MessageLibraryJsonArray, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_MessageLibraryJsonArray_Messages Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_MessageLibraryJsonArray_Messages = new ExpandedNodeId(6117u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_MessageLibraryJsonArray_Messages = new ExpandedNodeId(Variables.VMSType_MessageLibraryJsonArray_Messages, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsJsonArrayMessageLibraryType_Messages Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsJsonArrayMessageLibraryType_Messages = new ExpandedNodeId(6115u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsJsonArrayMessageLibraryType_Messages = new ExpandedNodeId(Variables.VmsJsonArrayMessageLibraryType_Messages, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsMessageLibraryStructType_Messages Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VmsMessageLibraryStructType_Messages = new ExpandedNodeId(6018u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsMessageLibraryStructType_Messages = new ExpandedNodeId(Variables.VmsMessageLibraryStructType_Messages, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Coordinates Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Coordinates = new ExpandedNodeId(6017u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Coordinates = new ExpandedNodeId(Variables.VMSType_Coordinates, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus = new ExpandedNodeId(6077u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DiagnosticStatus_PowerError Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_PowerError = new ExpandedNodeId(6101u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DiagnosticStatus_PowerError = new ExpandedNodeId(Variables.VMSType_DiagnosticStatus_PowerError, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_Dimensions Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_Dimensions = new ExpandedNodeId(6057u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_Dimensions = new ExpandedNodeId(Variables.VMSType_Dimensions, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DisplayedMessage Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DisplayedMessage = new ExpandedNodeId(6052u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DisplayedMessage = new ExpandedNodeId(Variables.VMSType_DisplayedMessage, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_MessageLibrary Variable.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_MessageLibrary = new ExpandedNodeId(6019u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_MessageLibrary = new ExpandedNodeId(Variables.VMSType_MessageLibrary, Namespaces.vmsplant);
     }
     #endregion
 
@@ -513,32 +513,32 @@ namespace Opc.Ua.vmsplant
         /// <summary>
         /// The identifier for the VMSType_DisplayMessage Method.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DisplayMessage = new ExpandedNodeId(7003u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DisplayMessage = new ExpandedNodeId(Methods.VMSType_DisplayMessage, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_SetBrightnessAutoMode Method.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_SetBrightnessAutoMode = new ExpandedNodeId(7001u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_SetBrightnessAutoMode = new ExpandedNodeId(Methods.VMSType_SetBrightnessAutoMode, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_SetBrightnessManLevel Method.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_SetBrightnessManLevel = new ExpandedNodeId(7002u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_SetBrightnessManLevel = new ExpandedNodeId(Methods.VMSType_SetBrightnessManLevel, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_DisplayMessageMethodType Method.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_DisplayMessageMethodType = new ExpandedNodeId(Opc.Ua.vmsplant.Methods.VMSType_DisplayMessageMethodType, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_DisplayMessageMethodType = new ExpandedNodeId(Methods.VMSType_DisplayMessageMethodType, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_SetBrightnessAutoModeMethodType Method.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_SetBrightnessAutoModeMethodType = new ExpandedNodeId(Opc.Ua.vmsplant.Methods.VMSType_SetBrightnessAutoModeMethodType, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_SetBrightnessAutoModeMethodType = new ExpandedNodeId(Methods.VMSType_SetBrightnessAutoModeMethodType, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VMSType_SetBrightnessManLevelMethodType Method.
         /// </summary>
-        public static readonly ExpandedNodeId VMSType_SetBrightnessManLevelMethodType = new ExpandedNodeId(Opc.Ua.vmsplant.Methods.VMSType_SetBrightnessManLevelMethodType, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VMSType_SetBrightnessManLevelMethodType = new ExpandedNodeId(Methods.VMSType_SetBrightnessManLevelMethodType, Namespaces.vmsplant);
     }
     #endregion
 
@@ -553,42 +553,42 @@ namespace Opc.Ua.vmsplant
         /// <summary>
         /// The identifier for the VmsBrightnessStructType VariableType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsBrightnessStructType = new ExpandedNodeId(2006u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsBrightnessStructType = new ExpandedNodeId(VariableTypes.VmsBrightnessStructType, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsCoordinatesStructType VariableType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsCoordinatesStructType = new ExpandedNodeId(2001u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsCoordinatesStructType = new ExpandedNodeId(VariableTypes.VmsCoordinatesStructType, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDimensionStructType VariableType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDimensionStructType = new ExpandedNodeId(2004u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDimensionStructType = new ExpandedNodeId(VariableTypes.VmsDimensionStructType, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStructType VariableType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStructType = new ExpandedNodeId(2005u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStructType = new ExpandedNodeId(VariableTypes.VmsDisplayedMessageStructType, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsMessageLibraryStructType VariableType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsMessageLibraryStructType = new ExpandedNodeId(2002u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsMessageLibraryStructType = new ExpandedNodeId(VariableTypes.VmsMessageLibraryStructType, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStructType VariableType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStructType = new ExpandedNodeId(2007u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStructType = new ExpandedNodeId(VariableTypes.VmsStatusStructType, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsUriStructType VariableType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsUriStructType = new ExpandedNodeId(2003u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsUriStructType = new ExpandedNodeId(VariableTypes.VmsUriStructType, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsJsonArrayMessageLibraryType VariableType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsJsonArrayMessageLibraryType = new ExpandedNodeId(2008u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsJsonArrayMessageLibraryType = new ExpandedNodeId(VariableTypes.VmsJsonArrayMessageLibraryType, Namespaces.vmsplant);
     }
     #endregion
 
@@ -603,62 +603,62 @@ namespace Opc.Ua.vmsplant
         /// <summary>
         /// The identifier for the VmsType DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsType = new ExpandedNodeId(3006u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsType = new ExpandedNodeId(DataTypes.VmsType, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsBrightnessMode DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsBrightnessMode = new ExpandedNodeId(3007u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsBrightnessMode = new ExpandedNodeId(DataTypes.VmsBrightnessMode, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDiagnosticStatus DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDiagnosticStatus = new ExpandedNodeId(3003u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDiagnosticStatus = new ExpandedNodeId(DataTypes.VmsDiagnosticStatus, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsMessageLibraryStruct DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsMessageLibraryStruct = new ExpandedNodeId(3004u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsMessageLibraryStruct = new ExpandedNodeId(DataTypes.VmsMessageLibraryStruct, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsLibraryMessageStruct DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsLibraryMessageStruct = new ExpandedNodeId(3005u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsLibraryMessageStruct = new ExpandedNodeId(DataTypes.VmsLibraryMessageStruct, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsCoordinatesStruct DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsCoordinatesStruct = new ExpandedNodeId(3008u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsCoordinatesStruct = new ExpandedNodeId(DataTypes.VmsCoordinatesStruct, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStruct DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStruct = new ExpandedNodeId(3011u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStruct = new ExpandedNodeId(DataTypes.VmsDisplayedMessageStruct, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsUriStruct DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsUriStruct = new ExpandedNodeId(3009u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsUriStruct = new ExpandedNodeId(DataTypes.VmsUriStruct, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDimensionStruct DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDimensionStruct = new ExpandedNodeId(3010u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDimensionStruct = new ExpandedNodeId(DataTypes.VmsDimensionStruct, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsJsonArrayMessageLibrary DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsJsonArrayMessageLibrary = new ExpandedNodeId(3012u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsJsonArrayMessageLibrary = new ExpandedNodeId(DataTypes.VmsJsonArrayMessageLibrary, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsBrightnessStruct DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsBrightnessStruct = new ExpandedNodeId(3014u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsBrightnessStruct = new ExpandedNodeId(DataTypes.VmsBrightnessStruct, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStruct DataType.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStruct = new ExpandedNodeId(3018u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStruct = new ExpandedNodeId(DataTypes.VmsStatusStruct, Namespaces.vmsplant);
     }
     #endregion
 
@@ -673,137 +673,137 @@ namespace Opc.Ua.vmsplant
         /// <summary>
         /// The identifier for the VmsMessageLibraryStruct_Encoding_DefaultBinary Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsMessageLibraryStruct_Encoding_DefaultBinary = new ExpandedNodeId(5002u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsMessageLibraryStruct_Encoding_DefaultBinary = new ExpandedNodeId(Objects.VmsMessageLibraryStruct_Encoding_DefaultBinary, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsMessageLibraryStruct_Encoding_DefaultXml Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsMessageLibraryStruct_Encoding_DefaultXml = new ExpandedNodeId(5003u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsMessageLibraryStruct_Encoding_DefaultXml = new ExpandedNodeId(Objects.VmsMessageLibraryStruct_Encoding_DefaultXml, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsMessageLibraryStruct_Encoding_DefaultJson Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsMessageLibraryStruct_Encoding_DefaultJson = new ExpandedNodeId(5004u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsMessageLibraryStruct_Encoding_DefaultJson = new ExpandedNodeId(Objects.VmsMessageLibraryStruct_Encoding_DefaultJson, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsLibraryMessageStruct_Encoding_DefaultBinary Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsLibraryMessageStruct_Encoding_DefaultBinary = new ExpandedNodeId(5005u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsLibraryMessageStruct_Encoding_DefaultBinary = new ExpandedNodeId(Objects.VmsLibraryMessageStruct_Encoding_DefaultBinary, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsLibraryMessageStruct_Encoding_DefaultXml Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsLibraryMessageStruct_Encoding_DefaultXml = new ExpandedNodeId(5006u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsLibraryMessageStruct_Encoding_DefaultXml = new ExpandedNodeId(Objects.VmsLibraryMessageStruct_Encoding_DefaultXml, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsLibraryMessageStruct_Encoding_DefaultJson Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsLibraryMessageStruct_Encoding_DefaultJson = new ExpandedNodeId(5007u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsLibraryMessageStruct_Encoding_DefaultJson = new ExpandedNodeId(Objects.VmsLibraryMessageStruct_Encoding_DefaultJson, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsCoordinatesStruct_Encoding_DefaultBinary Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsCoordinatesStruct_Encoding_DefaultBinary = new ExpandedNodeId(5008u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsCoordinatesStruct_Encoding_DefaultBinary = new ExpandedNodeId(Objects.VmsCoordinatesStruct_Encoding_DefaultBinary, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsCoordinatesStruct_Encoding_DefaultXml Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsCoordinatesStruct_Encoding_DefaultXml = new ExpandedNodeId(5009u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsCoordinatesStruct_Encoding_DefaultXml = new ExpandedNodeId(Objects.VmsCoordinatesStruct_Encoding_DefaultXml, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsCoordinatesStruct_Encoding_DefaultJson Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsCoordinatesStruct_Encoding_DefaultJson = new ExpandedNodeId(5010u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsCoordinatesStruct_Encoding_DefaultJson = new ExpandedNodeId(Objects.VmsCoordinatesStruct_Encoding_DefaultJson, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStruct_Encoding_DefaultBinary Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStruct_Encoding_DefaultBinary = new ExpandedNodeId(5011u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStruct_Encoding_DefaultBinary = new ExpandedNodeId(Objects.VmsDisplayedMessageStruct_Encoding_DefaultBinary, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsUriStruct_Encoding_DefaultBinary Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsUriStruct_Encoding_DefaultBinary = new ExpandedNodeId(5012u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsUriStruct_Encoding_DefaultBinary = new ExpandedNodeId(Objects.VmsUriStruct_Encoding_DefaultBinary, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsUriStruct_Encoding_DefaultXml Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsUriStruct_Encoding_DefaultXml = new ExpandedNodeId(5013u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsUriStruct_Encoding_DefaultXml = new ExpandedNodeId(Objects.VmsUriStruct_Encoding_DefaultXml, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsUriStruct_Encoding_DefaultJson Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsUriStruct_Encoding_DefaultJson = new ExpandedNodeId(5014u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsUriStruct_Encoding_DefaultJson = new ExpandedNodeId(Objects.VmsUriStruct_Encoding_DefaultJson, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDimensionStruct_Encoding_DefaultBinary Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDimensionStruct_Encoding_DefaultBinary = new ExpandedNodeId(5015u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDimensionStruct_Encoding_DefaultBinary = new ExpandedNodeId(Objects.VmsDimensionStruct_Encoding_DefaultBinary, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDimensionStruct_Encoding_DefaultXml Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDimensionStruct_Encoding_DefaultXml = new ExpandedNodeId(5016u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDimensionStruct_Encoding_DefaultXml = new ExpandedNodeId(Objects.VmsDimensionStruct_Encoding_DefaultXml, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDimensionStruct_Encoding_DefaultJson Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDimensionStruct_Encoding_DefaultJson = new ExpandedNodeId(5017u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDimensionStruct_Encoding_DefaultJson = new ExpandedNodeId(Objects.VmsDimensionStruct_Encoding_DefaultJson, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStruct_Encoding_DefaultXml Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStruct_Encoding_DefaultXml = new ExpandedNodeId(5018u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStruct_Encoding_DefaultXml = new ExpandedNodeId(Objects.VmsDisplayedMessageStruct_Encoding_DefaultXml, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsDisplayedMessageStruct_Encoding_DefaultJson Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsDisplayedMessageStruct_Encoding_DefaultJson = new ExpandedNodeId(5019u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsDisplayedMessageStruct_Encoding_DefaultJson = new ExpandedNodeId(Objects.VmsDisplayedMessageStruct_Encoding_DefaultJson, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsBrightnessStruct_Encoding_DefaultBinary Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsBrightnessStruct_Encoding_DefaultBinary = new ExpandedNodeId(5020u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsBrightnessStruct_Encoding_DefaultBinary = new ExpandedNodeId(Objects.VmsBrightnessStruct_Encoding_DefaultBinary, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsBrightnessStruct_Encoding_DefaultXml Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsBrightnessStruct_Encoding_DefaultXml = new ExpandedNodeId(5021u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsBrightnessStruct_Encoding_DefaultXml = new ExpandedNodeId(Objects.VmsBrightnessStruct_Encoding_DefaultXml, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsBrightnessStruct_Encoding_DefaultJson Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsBrightnessStruct_Encoding_DefaultJson = new ExpandedNodeId(5022u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsBrightnessStruct_Encoding_DefaultJson = new ExpandedNodeId(Objects.VmsBrightnessStruct_Encoding_DefaultJson, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStruct_Encoding_DefaultBinary Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStruct_Encoding_DefaultBinary = new ExpandedNodeId(5023u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStruct_Encoding_DefaultBinary = new ExpandedNodeId(Objects.VmsStatusStruct_Encoding_DefaultBinary, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStruct_Encoding_DefaultXml Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStruct_Encoding_DefaultXml = new ExpandedNodeId(5024u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStruct_Encoding_DefaultXml = new ExpandedNodeId(Objects.VmsStatusStruct_Encoding_DefaultXml, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsStatusStruct_Encoding_DefaultJson Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsStatusStruct_Encoding_DefaultJson = new ExpandedNodeId(5025u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsStatusStruct_Encoding_DefaultJson = new ExpandedNodeId(Objects.VmsStatusStruct_Encoding_DefaultJson, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsJsonArrayMessageLibrary_Encoding_DefaultBinary Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsJsonArrayMessageLibrary_Encoding_DefaultBinary = new ExpandedNodeId(5026u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsJsonArrayMessageLibrary_Encoding_DefaultBinary = new ExpandedNodeId(Objects.VmsJsonArrayMessageLibrary_Encoding_DefaultBinary, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsJsonArrayMessageLibrary_Encoding_DefaultXml Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsJsonArrayMessageLibrary_Encoding_DefaultXml = new ExpandedNodeId(5027u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsJsonArrayMessageLibrary_Encoding_DefaultXml = new ExpandedNodeId(Objects.VmsJsonArrayMessageLibrary_Encoding_DefaultXml, Namespaces.vmsplant);
 
         /// <summary>
         /// The identifier for the VmsJsonArrayMessageLibrary_Encoding_DefaultJson Object.
         /// </summary>
-        public static readonly ExpandedNodeId VmsJsonArrayMessageLibrary_Encoding_DefaultJson = new ExpandedNodeId(5028u, "http://BRARORO/VmsPlant/");
+        public static readonly ExpandedNodeId VmsJsonArrayMessageLibrary_Encoding_DefaultJson = new ExpandedNodeId(Objects.VmsJsonArrayMessageLibrary_Encoding_DefaultJson, Namespaces.vmsplant);
     }
     #endregion
 
@@ -814,7 +814,7 @@ namespace Opc.Ua.vmsplant
     /// </summary>
     /// <exclude />
     [GeneratedCode("Opc.Ua.ModelCompiler", "1.0.0.0")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfVmsBrightnessMode", Namespace = "http://BRARORO/VmsPlant/", ItemName = "VmsBrightnessMode")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfVmsBrightnessMode", Namespace = Namespaces.vmsplant, ItemName = "VmsBrightnessMode")]
     public class VmsBrightnessModeCollection : List<Opc.Ua.vmsplant.VmsBrightnessMode>, ICloneable
     {
         #region Constructors
@@ -897,7 +897,7 @@ namespace Opc.Ua.vmsplant
     /// </summary>
     /// <exclude />
     [GeneratedCode("Opc.Ua.ModelCompiler", "1.0.0.0")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfVmsDiagnosticStatus", Namespace = "http://BRARORO/VmsPlant/", ItemName = "VmsDiagnosticStatus")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfVmsDiagnosticStatus", Namespace = Namespaces.vmsplant, ItemName = "VmsDiagnosticStatus")]
     public class VmsDiagnosticStatusCollection : List<Opc.Ua.vmsplant.VmsDiagnosticStatus>, ICloneable
     {
         #region Constructors
@@ -980,7 +980,7 @@ namespace Opc.Ua.vmsplant
     /// </summary>
     /// <exclude />
     [GeneratedCode("Opc.Ua.ModelCompiler", "1.0.0.0")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfVmsType", Namespace = "http://BRARORO/VmsPlant/", ItemName = "VmsType")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfVmsType", Namespace = Namespaces.vmsplant, ItemName = "VmsType")]
     public class VmsTypeCollection : List<Opc.Ua.vmsplant.VmsType>, ICloneable
     {
         #region Constructors

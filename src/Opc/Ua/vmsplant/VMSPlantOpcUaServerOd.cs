@@ -27,7 +27,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(1003u, "http://BRARORO/VmsPlant/", namespaceUris);
+            return Opc.Ua.NodeId.Create(ObjectTypes.VMSType, Namespaces.vmsplant, namespaceUris);
         }
 
         protected override void Initialize(ISystemContext context)

@@ -27,7 +27,7 @@ namespace Opc.Ua.vmsplant
         /// <returns>The default type definition id.</returns>
         protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(2006u, "http://BRARORO/VmsPlant/", namespaceUris);
+            return Opc.Ua.NodeId.Create(VariableTypes.VmsBrightnessStructType, Namespaces.vmsplant, namespaceUris);
         }
         
         /// <summary>
@@ -37,7 +37,7 @@ namespace Opc.Ua.vmsplant
         /// <returns>The default data type id.</returns>
         protected override NodeId GetDefaultDataTypeId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(3014u, "http://BRARORO/VmsPlant/", namespaceUris);
+            return Opc.Ua.NodeId.Create(DataTypes.VmsBrightnessStruct, Namespaces.vmsplant, namespaceUris);
         }
         
         /// <summary>

@@ -24,12 +24,12 @@ namespace Opc.Ua.vmsplant
 
         protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(2005u, "http://BRARORO/VmsPlant/", namespaceUris);
+            return Opc.Ua.NodeId.Create(VariableTypes.VmsDisplayedMessageStructType, Namespaces.vmsplant, namespaceUris);
         }
 
         protected override NodeId GetDefaultDataTypeId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(3011u, "http://BRARORO/VmsPlant/", namespaceUris);
+            return Opc.Ua.NodeId.Create(DataTypes.VmsDisplayedMessageStruct, Namespaces.vmsplant, namespaceUris);
         }
 
         protected override int GetDefaultValueRank()

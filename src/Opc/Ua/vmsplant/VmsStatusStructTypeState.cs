@@ -29,7 +29,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(2007u, "http://BRARORO/VmsPlant/", namespaceUris);
+            return Opc.Ua.NodeId.Create(VariableTypes.VmsStatusStructType, Namespaces.vmsplant, namespaceUris);
         }
         
         /// <summary>
@@ -37,7 +37,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         protected override NodeId GetDefaultDataTypeId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(3018u, "http://BRARORO/VmsPlant/", namespaceUris);
+            return Opc.Ua.NodeId.Create(DataTypes.VmsStatusStruct, Namespaces.vmsplant, namespaceUris);
         }
         
         /// <summary>

@@ -27,7 +27,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(2003u, "http://BRARORO/VmsPlant/", namespaceUris);
+            return Opc.Ua.NodeId.Create(VariableTypes.VmsUriStructType, Namespaces.vmsplant, namespaceUris);
         }
         
         /// <summary>
@@ -35,7 +35,7 @@ namespace Opc.Ua.vmsplant
         /// </summary>
         protected override NodeId GetDefaultDataTypeId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(3009u, "http://BRARORO/VmsPlant/", namespaceUris);
+            return Opc.Ua.NodeId.Create(DataTypes.VmsUriStruct, Namespaces.vmsplant, namespaceUris);
         }
         
         /// <summary>
