@@ -259,11 +259,11 @@ namespace Opc.Ua.vmsplant {
             {
                 DoBeforeReadProcessing(context, node);
 
-                BaseDataVariableState<int> ownStatusVariable = m_variable?.Height;
-                if (ownStatusVariable != null && StatusCode.IsBad(ownStatusVariable.StatusCode))
+                BaseDataVariableState<int> variable = m_variable?.Height;
+                if (variable != null && StatusCode.IsBad(variable.StatusCode))
                 {
                     value = null;
-                    statusCode = ownStatusVariable.StatusCode;
+                    statusCode = variable.StatusCode;
                     return new ServiceResult(statusCode);
                 }
 
@@ -273,12 +273,12 @@ namespace Opc.Ua.vmsplant {
                 }
 
                 ServiceResult result = Read(context, node, indexRange, dataEncoding, ref value, ref statusCode, ref timestamp);
-                if (ownStatusVariable != null && ServiceResult.IsNotBad(result))
+                if (variable != null && ServiceResult.IsNotBad(result))
                 {
-                    timestamp = ownStatusVariable.Timestamp;
-                    if (statusCode != ownStatusVariable.StatusCode)
+                    timestamp = variable.Timestamp;
+                    if (statusCode != variable.StatusCode)
                     {
-                        statusCode = ownStatusVariable.StatusCode;
+                        statusCode = variable.StatusCode;
                         result = new ServiceResult(statusCode);
                     }
                 }
@@ -341,11 +341,11 @@ namespace Opc.Ua.vmsplant {
             {
                 DoBeforeReadProcessing(context, node);
 
-                BaseDataVariableState<int> ownStatusVariable = m_variable?.Width;
-                if (ownStatusVariable != null && StatusCode.IsBad(ownStatusVariable.StatusCode))
+                BaseDataVariableState<int> variable = m_variable?.Width;
+                if (variable != null && StatusCode.IsBad(variable.StatusCode))
                 {
                     value = null;
-                    statusCode = ownStatusVariable.StatusCode;
+                    statusCode = variable.StatusCode;
                     return new ServiceResult(statusCode);
                 }
 
@@ -355,12 +355,12 @@ namespace Opc.Ua.vmsplant {
                 }
 
                 ServiceResult result = Read(context, node, indexRange, dataEncoding, ref value, ref statusCode, ref timestamp);
-                if (ownStatusVariable != null && ServiceResult.IsNotBad(result))
+                if (variable != null && ServiceResult.IsNotBad(result))
                 {
-                    timestamp = ownStatusVariable.Timestamp;
-                    if (statusCode != ownStatusVariable.StatusCode)
+                    timestamp = variable.Timestamp;
+                    if (statusCode != variable.StatusCode)
                     {
-                        statusCode = ownStatusVariable.StatusCode;
+                        statusCode = variable.StatusCode;
                         result = new ServiceResult(statusCode);
                     }
                 }

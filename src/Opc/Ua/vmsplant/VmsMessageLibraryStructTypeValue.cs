@@ -66,16 +66,16 @@ namespace Opc.Ua.vmsplant
                 variable.OnReadValue = OnReadValue;
                 variable.OnWriteValue = OnWriteValue;
                 
-                BaseVariableState variableValue1 = null;
+                BaseVariableState instance = null;
                 List<BaseInstanceState> nodes = new List<BaseInstanceState>();
                 nodes.Add(variable);
 
-                variableValue1 = m_variable.Messages;
-                if (variableValue1 != null)
+                instance = m_variable.Messages;
+                if (instance != null)
                 {
-                    variableValue1.OnReadValue = OnRead_Messages;
-                    variableValue1.OnWriteValue = OnWrite_Messages;
-                    nodes.Add(variableValue1);
+                    instance.OnReadValue = OnRead_Messages;
+                    instance.OnWriteValue = OnWrite_Messages;
+                    nodes.Add(instance);
                 }
 
                 SetUpdateList(nodes);
