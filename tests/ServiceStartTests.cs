@@ -9,7 +9,7 @@ using Xunit;
 namespace OPCUAElectronicSignsServer.Tests
 {
     /// <summary>
-    /// The start job: the service started through Program's own path (DependencyFactory and the chassis).
+    /// The service started through Program's own path (DependencyFactory and the chassis).
     /// </summary>
     public class ServiceStartTests : SignManagerFixture
     {

@@ -14,7 +14,7 @@ using Message = Quickstarts.Vms.Server.Message;
 namespace OPCUAElectronicSignsServer.Tests
 {
     /// <summary>
-    /// The jobs of the node manager, through a VmsPlantServer started by the stand-in
+    /// What the node manager does, through a VmsPlantServer started by the stand-in
     /// ApplicationInstance against the sign manager stand-in.
     /// </summary>
     public class VmsPlantServerTests : SignManagerFixture
